@@ -1,0 +1,13 @@
+using UnityEngine;
+
+[System.Serializable]
+public class uidrag : MonoBehaviour {
+
+	
+	/// <summary>
+	/// Unity never calls Main by itself.
+	/// </summary>
+	void Main () {
+		
+	}
+}
